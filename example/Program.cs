@@ -13,7 +13,7 @@ while ((line = Console.ReadLine()) != null)
 	Action press;
 	if (!scene.buttons.TryGetValue(line.Trim(), out press))
 	{
-		Console.WriteLine("Buttons: " + string.Join(", ", scene.buttons.Keys));
+		Console.WriteLine("Buttons: " + string.Join(", ", scene.buttons.Keys) + Environment.NewLine);
 		continue;
 	}
 	press();
