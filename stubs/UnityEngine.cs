@@ -191,7 +191,10 @@ namespace UnityEngine
 				values = new Dictionary<string, int>();
 				if (File.Exists(file))
 					foreach (string line in File.ReadAllLines(file))
-						values[line.Substring(0, line.LastIndexOf('='))] = int.Parse(line.Substring(line.LastIndexOf('=') + 1));
+					{
+						int split = line.LastIndexOf('=');
+						values[line.Substring(0, split)] = int.Parse(line.Substring(split + 1));
+					}
 			}
 			return values;
 		}
