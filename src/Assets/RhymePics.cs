@@ -128,6 +128,7 @@ public class RhymePics : MonoBehaviour
 		create();
 		((Text)score.GetComponent(typeof(Text))).text = "Your Score: " + zcore;
 	}
+	// Unity calls Main() as the scene loads, before Start(): it fills the word pairs that Start() draws from.
 	public void Main(){
 		words.Add(new List<string>(new string[]{"Alsatian", "dalmatian", "synonym"}));
 		words.Add(new List<string>(new string[]{"fox", "ox", "synonym"}));
