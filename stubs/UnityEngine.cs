@@ -18,9 +18,9 @@ namespace UnityEngine
 		public GameObject gameObject;
 		public Transform transform { get { return gameObject.transform; } }
 
-		public Component GetComponentInChildren(Type type)
+		public T GetComponentInChildren<T>() where T : Component
 		{
-			return gameObject.GetComponentInChildren(type);
+			return gameObject.GetComponentInChildren<T>();
 		}
 	}
 

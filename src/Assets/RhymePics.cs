@@ -95,8 +95,8 @@ public class RhymePics : MonoBehaviour
 		if (this.number == 1){
 			number2 = 0;
 		}
-		((Text)word1.GetComponent(typeof(Text))).text = "" + words[number][this.number];
-		((Text)word2.GetComponent(typeof(Text))).text = "" + words[number][number2];
+		word1.GetComponent<Text>().text = "" + words[number][this.number];
+		word2.GetComponent<Text>().text = "" + words[number][number2];
 	}
 	public void rate(){
 		Application.OpenURL("https://play.google.com/store/apps/details?id=com.DraviVex.RhymeTime");
@@ -126,7 +126,7 @@ public class RhymePics : MonoBehaviour
 
 		}
 		create();
-		((Text)score.GetComponent(typeof(Text))).text = "Your Score: " + zcore;
+		score.GetComponent<Text>().text = "Your Score: " + zcore;
 	}
 	// Unity calls Main() as the scene loads, before Start(): it fills the word pairs that Start() draws from.
 	public void Main(){
