@@ -89,11 +89,11 @@ public class wordsPics : MonoBehaviour
             wordGuess = otherNumber;
         }
 
-        button1.GetComponentInChildren<Text>().text = "" + words[ ( (wordGuess) ) ][0];
-        button2.GetComponentInChildren<Text>().text = "" + words[ ( (wordGuess2) ) ][0];
+        button1.GetComponentInChildren<Text>().text = "" + words[wordGuess][0];
+        button2.GetComponentInChildren<Text>().text = "" + words[wordGuess2][0];
         picWord.GetComponentInChildren<Text>().text = "" + words[numberz][1];
         
-        score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + (words.Count*5);
+        score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + total;
     }
 
     public virtual void rate()
