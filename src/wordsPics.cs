@@ -26,7 +26,7 @@ public class wordsPics : MonoBehaviour
     public static int word = 0;
 
     [NonSerialized]
-    public static int zcore = 0;
+    public static int playerScore = 0;
 
     public int globalNumber = 0;
 
@@ -44,7 +44,7 @@ public class wordsPics : MonoBehaviour
     {
         total = words.Count * 5;
         create();
-        if (zcore >= total && monkey == 0)
+        if (playerScore >= total && monkey == 0)
         {
             finalSuccess.SetActive(true);
             monkey = 1;
@@ -53,18 +53,18 @@ public class wordsPics : MonoBehaviour
 
     public virtual void create()
     {
-        zcore = 0;
+        playerScore = 0;
         for (int i = 0; i < words.Count; i++)
         {
-            zcore += PlayerPrefs.GetInt("spScore"+i);
+            playerScore += PlayerPrefs.GetInt("spScore"+i);
         }
         numberz = UnityEngine.Random.Range(0, words.Count);
-        if (zcore != total)
+        if (playerScore != total)
         {
             while (PlayerPrefs.GetInt("spScore"+numberz) == 5)
             {
                 numberz = UnityEngine.Random.Range(0, words.Count);
-                if (zcore >= total)
+                if (playerScore >= total)
                 {
                     break;
                 }
@@ -93,7 +93,7 @@ public class wordsPics : MonoBehaviour
         button2.GetComponentInChildren<Text>().text = "" + words[wordGuess2][0];
         picWord.GetComponentInChildren<Text>().text = "" + words[numberz][1];
         
-        score.GetComponent<Text>().text = "Your Score: " + zcore + " / " + total;
+        score.GetComponent<Text>().text = "Your Score: " + playerScore + " / " + total;
     }
 
     public virtual void rate()

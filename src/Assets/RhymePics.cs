@@ -15,7 +15,7 @@ public class RhymePics : MonoBehaviour
 	public int number;
 	public int number2;
 	public static int word = 0;
-	public static int zcore = 0;
+	public static int playerScore = 0;
 	public int globalNumber;
 	public int monkey;
 	public GameObject finalSuccess;
@@ -72,16 +72,16 @@ public class RhymePics : MonoBehaviour
 		replay();
 	}
 	public void create(){
-		zcore = 0;
+		playerScore = 0;
 		for (int x = 0; x<words.Count; x++){
-			zcore += PlayerPrefs.GetInt("spScore"+x);
+			playerScore += PlayerPrefs.GetInt("spScore"+x);
 		}
 		int number = UnityEngine.Random.Range(0, words.Count);
 
-		if (zcore != 1825){
+		if (playerScore != 1825){
 			while (PlayerPrefs.GetInt("spScore"+number) == 5){
 				number = UnityEngine.Random.Range(0, words.Count);
-				if (zcore >= 1820){
+				if (playerScore >= 1820){
 					break;	
 				}
 			}
@@ -114,11 +114,11 @@ public class RhymePics : MonoBehaviour
 		Application.Quit();
 	}
 	public void replay(){
-		zcore = 0;
+		playerScore = 0;
 		for (int x = 0; x<words.Count; x++){
-			zcore += PlayerPrefs.GetInt("spScore"+x);
+			playerScore += PlayerPrefs.GetInt("spScore"+x);
 		}
-		if (zcore >= 1820){
+		if (playerScore >= 1820){
 			if (monkey == 0){
 				finalSuccess.SetActive(true);
 				monkey = 1;
@@ -126,7 +126,7 @@ public class RhymePics : MonoBehaviour
 
 		}
 		create();
-		score.GetComponent<Text>().text = "Your Score: " + zcore;
+		score.GetComponent<Text>().text = "Your Score: " + playerScore;
 	}
 	// Unity calls Main() as the scene loads, before Start(): it fills the word pairs that Start() draws from.
 	public void Main(){
