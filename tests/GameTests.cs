@@ -1,4 +1,4 @@
-// The jobs of both games, played through the example's scenes as a player would: press a button,
+// Both games, played through the example's scenes as a player would: press a button,
 // read the screen, let the waits pass. Each test starts from cleared progress.
 using System;
 using System.Collections.Generic;
@@ -34,7 +34,7 @@ public class GameTests
 		return label.GetComponentInChildren<Text>().text;
 	}
 
-	// Jobs 1 and 9, and the score counting what is saved.
+	// Both games open on a question not yet scored, with the score counting what is saved.
 	[Fact]
 	public void RhymeOpensOnAnUnscoredPairWithTheSavedScore()
 	{
@@ -63,7 +63,7 @@ public class GameTests
 		}
 	}
 
-	// Jobs 2 and 3: with every pair of one kind scored, only pairs of the other kind show.
+	// Synonym and Antonym: with every pair of one kind scored, only pairs of the other kind show.
 	[Theory]
 	[InlineData("Synonym", "synonym", "Antonym")]
 	[InlineData("Antonym", "Antonym", "Synonym")]
@@ -93,7 +93,7 @@ public class GameTests
 		Assert.Equal(3, Lines(scene).Length);
 	}
 
-	// Job 10, and the ad counter that starts again at 20.
+	// The quiz's answer, and the ad counter that starts again at 20.
 	[Fact]
 	public void QuizRightCountrySavesFiveAndTheOtherSavesNothing()
 	{
@@ -117,7 +117,7 @@ public class GameTests
 		Assert.Equal(0, PlayerPrefs.GetInt("adNumber"));
 	}
 
-	// Job 4, and finalSuccess that shows only once.
+	// The rhyme game done: finalSuccess shows only once.
 	[Fact]
 	public void RhymeGameDoneShowsFinalSuccessOnce()
 	{
@@ -149,7 +149,6 @@ public class GameTests
 		}
 	}
 
-	// Jobs 5, 6 and 11.
 	[Fact]
 	public void StoreButtonsOpenTheirPages()
 	{
@@ -162,7 +161,7 @@ public class GameTests
 		Assert.Equal("open: https://play.google.com/store/apps/details?id=com.DraviVex.WorldCapitals", Lines(quiz).Last());
 	}
 
-	// Jobs 7, 12 and 13.
+	// reset in both games, and the quiz's replay.
 	[Theory]
 	[InlineData("RhymePics", "score: Your Score: 0")]
 	[InlineData("wordsPics", "score: Your Score: 0 / 965")]
@@ -181,7 +180,6 @@ public class GameTests
 		Assert.Contains(cleared, Lines(new Scene(name)));
 	}
 
-	// Jobs 8 and 14.
 	[Theory]
 	[InlineData("RhymePics")]
 	[InlineData("wordsPics")]
